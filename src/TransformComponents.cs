@@ -4,6 +4,14 @@ using UnityEngine;
 
 namespace Unity.Transforms
 {
+    public struct Position : IComponentData { public float3 Value; }
+    public struct Rotation : IComponentData { public quaternion Value; }
+    public struct Scale : IComponentData { public float3 Value; }
+    public struct LocalToWorld : IComponentData { public float4x4 Value; }
+    public struct Attach : IComponentData { public Entity Parent; }
+    public struct Frozen : IComponentData { }
+    public struct Static : IComponentData { }
+
     /// <summary>
     /// An entity holds one component per type, so only one wrapper is allowed per game object.
     /// </summary>
